@@ -1,0 +1,97 @@
+namespace EvvaLin.Data.Access.Models
+{
+    using Microsoft.OData.Client;
+
+    /// <summary>
+    /// There are no comments for VirusScannerSingle in the schema.
+    /// </summary>
+    [Microsoft.OData.Client.OriginalNameAttribute("VirusScannerSingle")]
+    public class VirusScannerSingle : DataServiceQuerySingle<VirusScanner>
+    {
+        /// <summary>
+        /// Initializes a new instance of the VirusScannerSingle class. 
+        /// </summary>
+        public VirusScannerSingle(DataServiceContext context, string path) : 
+                base(context, path)
+        {
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the VirusScannerSingle class. 
+        /// </summary>
+        public VirusScannerSingle(DataServiceContext context, string path, bool isComposable) : 
+                base(context, path, isComposable)
+        {
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the VirusScannerSingle class. 
+        /// </summary>
+        public VirusScannerSingle(DataServiceQuerySingle<VirusScanner> query) : 
+                base(query)
+        {
+        }
+    }
+    
+    /// <summary>
+    /// There are no comments for AutoStartupDefSingle in the schema.
+    /// </summary>
+    [Microsoft.OData.Client.OriginalNameAttribute("AutoStartupDefSingle")]
+    public class AutoStartupDefSingle : DataServiceQuerySingle<AutoStartupDef>
+    {
+        /// <summary>
+        /// Initializes a new instance of the AutoStartupDefSingle class. 
+        /// </summary>
+        public AutoStartupDefSingle(DataServiceContext context, string path) : 
+                base(context, path)
+        {
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the AutoStartupDefSingle class. 
+        /// </summary>
+        public AutoStartupDefSingle(DataServiceContext context, string path, bool isComposable) : 
+                base(context, path, isComposable)
+        {
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the AutoStartupDefSingle class. 
+        /// </summary>
+        public AutoStartupDefSingle(DataServiceQuerySingle<AutoStartupDef> query) : 
+                base(query)
+        {
+        }
+    }
+    
+    /// <summary>
+    /// There are no comments for HeartbeatInfoSingle in the schema.
+    /// </summary>
+    [Microsoft.OData.Client.OriginalNameAttribute("HeartbeatInfoSingle")]
+    public class HeartbeatInfoSingle : DataServiceQuerySingle<HeartbeatInfo>
+    {
+        /// <summary>
+        /// Initializes a new instance of the HeartbeatInfoSingle class. 
+        /// </summary>
+        public HeartbeatInfoSingle(DataServiceContext context, string path) : 
+                base(context, path)
+        {
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the HeartbeatInfoSingle class. 
+        /// </summary>
+        public HeartbeatInfoSingle(DataServiceContext context, string path, bool isComposable) : 
+                base(context, path, isComposable)
+        {
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the HeartbeatInfoSingle class. 
+        /// </summary>
+        public HeartbeatInfoSingle(DataServiceQuerySingle<HeartbeatInfo> query) : 
+                base(query)
+        {
+        }
+    }
+}
