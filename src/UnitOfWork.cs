@@ -72,7 +72,7 @@ namespace EvvaLin.Data.Access
                     .Where(p => p.GetCustomAttribute(typeof(NotMapped)) != null);
             // The properties are edited in place, which relies on Entry.Properties being a List.
             // The "as" cast gives null for any other collection type.
-            var entries = e.Entry.Properties as List<Microsoft.OData.Core.ODataProperty>;
+            var entries = e.Entry.Properties as List<Microsoft.OData.ODataProperty>;
 
             foreach (var propInfo in notMappedPropertyInfos)
             {
@@ -102,11 +102,11 @@ namespace EvvaLin.Data.Access
             {
                 //Probe is returning "text/html" on 404, which is causing an error while constructing 
                 //              a DataServiceClientException...                
-                if (e.ResponseMessage is HttpWebResponseMessage message && message.Response.ContentLength > 100)
+                if (e.ResponseMessage is HttpWebResponseMessage message && long.TryParse(message.GetHeader("Content-Length"), out var contentLength) && contentLength > 100)
                 {
                     // The exception is raised here instead of letting the client parse the body. A
                     // 404 whose body is 100 bytes or less, or whose length is unknown
-                    // (ContentLength is -1), is left to the normal handling.
+                    // (no Content-Length header), is left to the normal handling.
                     throw new DataServiceClientException();
                 }
             }
