@@ -30,7 +30,34 @@ public class RecordTests : IClassFixture<StandInFixture>
         Assert.True(read.CommitChanges(true));
 
         var check = standIn.NewUnit();
-        Assert.Equal(new[] { "Detached", "Renamed" }, check.Workspaces.GetAll().OrderBy(w => w.GUID).ToList().Select(w => w.Name));
+        Assert.Equal(new[] { "Detached", "Renamed" }, check.Workspaces.GetAll().Where(w => w.GUID.StartsWith("w-")).OrderBy(w => w.GUID).ToList().Select(w => w.Name));
         Assert.Empty(check.ExtraFieldData.GetAll().ToList());
+    }
+
+    [Fact]
+    public void FailedChangeInABatchAppliesNone()
+    {
+        var unit = standIn.NewUnit();
+        unit.Workspaces.Add(new Workspace { GUID = "taken", Name = "A" });
+        unit.CommitChanges();
+        var clients = unit.Clients.GetAll().ToList().Count;
+
+        var again = standIn.NewUnit();
+        again.Clients.Add(new Client());
+        again.Workspaces.Add(new Workspace { GUID = "taken", Name = "B" });
+
+        Assert.ThrowsAny<Exception>(() => again.CommitChanges());
+        var check = standIn.NewUnit();
+        Assert.Equal(clients, check.Clients.GetAll().ToList().Count);
+        Assert.Equal("A", check.Workspaces.GetByName("A").Name);
+    }
+
+    [Fact]
+    public void QueryByMissingKeyGivesNoRow()
+    {
+        var unit = standIn.NewUnit();
+
+        Assert.Empty(unit.Computers.GetAll().Where(c => c.ComputerID == 4040).ToList());
+        Assert.Null(unit.Software.GetByID(4040));
     }
 }
