@@ -11,6 +11,7 @@ public class Store
     public readonly HashSet<string> Tokens = new();
     public readonly Dictionary<string, object> Filters = new();
     public int TokensIssued;
+    public Dictionary<string, object> LastArguments;
     int lastId;
 
     /// <summary>A new id for what an operation creates (scripts run, commands, timers, ticket items).</summary>
