@@ -8,7 +8,7 @@ public class LinkTests : IClassFixture<StandInFixture>
 
     public LinkTests(StandInFixture standIn) => this.standIn = standIn;
 
-    class Holder { public Computer Field; }
+    class Holder { public Computer Field = null; }
 
     [Fact]
     public void EstablishAndRemoveLinksThenNavigate()

@@ -2,6 +2,7 @@
 using System.Collections;
 using System.Text.Json;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.ModelBinding;
 using Microsoft.AspNetCore.OData.Deltas;
 using Microsoft.AspNetCore.OData.Extensions;
 using Microsoft.AspNetCore.OData.Formatter;
@@ -114,7 +115,7 @@ public class EntitySetController<T> : ODataController where T : class
     [EnableQuery]
     public IActionResult InvokeFunction() => Invoke(null);
 
-    public IActionResult InvokeAction(ODataActionParameters parameters) =>
+    public IActionResult InvokeAction([FromBody(EmptyBodyBehavior = EmptyBodyBehavior.Allow)] ODataActionParameters parameters) =>
         ModelState.IsValid ? Invoke(parameters ?? new ODataActionParameters()) : BadRequest(ModelState);
 
     IActionResult Invoke(IDictionary<string, object> actionArguments)

@@ -56,7 +56,9 @@ public static class Operations
         if (operation.Name.EndsWith("Keys"))
         {
             var limit = Convert.ToInt32(Argument("countLimit"));
-            return new OkObjectResult(Typed(rows.Take(limit).Select(r => result == typeof(int) ? KeyOf(r) : result == typeof(string) ? KeyOf(r).ToString() : Activator.CreateInstance(result)), result));
+            // An int key where the record has one, else the record's place in the set.
+            return new OkObjectResult(Typed(rows.Take(limit).Select((r, i) => result == typeof(int) ? KeyOf(r) as int? ?? i + 1
+                : result == typeof(string) ? KeyOf(r).ToString() : Activator.CreateInstance(result)), result));
         }
         if (result == typeof(int)) return new OkObjectResult(rows.Count);
         if (!isCollection) return result == type ? (rows.FirstOrDefault() is { } row ? new OkObjectResult(row) : new NotFoundResult()) : new OkObjectResult(Activator.CreateInstance(result));
