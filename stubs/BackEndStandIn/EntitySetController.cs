@@ -80,7 +80,7 @@ public class EntitySetController<T> : ODataController where T : class
         if (Row is not { } row) return NotFound();
         var property = typeof(T).GetProperty(Navigation);
         var child = await JsonSerializer.DeserializeAsync(Request.Body, ServiceModel.ElementType(property.PropertyType));
-        try { store.Add(store.SetOf(child), child); }
+        try { store.Add(ServiceModel.SetOf(child.GetType()), child); }
         catch (InvalidOperationException e) { return Conflict(e.Message); }
         store.Link(row, property.Name, child, true);
         return StatusCode(StatusCodes.Status201Created, child);
@@ -122,8 +122,9 @@ public class EntitySetController<T> : ODataController where T : class
     {
         var operation = (OperationSegment)Path.LastSegment;
         var arguments = actionArguments ?? operation.Parameters.ToDictionary(p => p.Name, p => Operations.Value(p.Value));
-        var bound = Path.OfType<KeySegment>().Any() ? Row : null;
-        if (Path.OfType<KeySegment>().Any() && bound == null) return NotFound();
+        var keyed = Path.OfType<KeySegment>().Any();
+        var bound = keyed ? Row : null;
+        if (keyed && bound == null) return NotFound();
         return Operations.Invoke(store, SetName, bound, operation.Operations.First(), arguments);
     }
 }

@@ -25,7 +25,7 @@ public class SetControllerNameProvider : IApplicationModelProvider
 
     public static string SetName(ControllerModel c) =>
         c.ControllerType.IsGenericType && c.ControllerType.GetGenericTypeDefinition() == typeof(EntitySetController<>)
-            ? ServiceModel.Sets.First(s => s.Value == c.ControllerType.GenericTypeArguments[0]).Key : null;
+            ? ServiceModel.SetOf(c.ControllerType.GenericTypeArguments[0]) : null;
 
     public void OnProvidersExecuting(ApplicationModelProviderContext context)
     {

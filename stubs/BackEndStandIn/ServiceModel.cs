@@ -22,6 +22,9 @@ public static class ServiceModel
 
     public static IEdmModel Get() => model ??= Build();
 
+    /// <summary>The entity set of a CLR type, or null where it has none.</summary>
+    public static string SetOf(Type t) => Sets.FirstOrDefault(s => s.Value == t).Key;
+
     public static PropertyInfo[] KeyProperties(Type t) =>
         t.GetCustomAttribute<KeyAttribute>().KeyNames.Select(t.GetProperty).ToArray();
 
@@ -70,7 +73,7 @@ public static class ServiceModel
                 else op.Parameter(p.ParameterType, p.Name).Nullable = true;
             }
             if (result == null) continue;
-            var resultSet = Sets.FirstOrDefault(s => s.Value == result).Key;
+            var resultSet = SetOf(result);
             switch (op)
             {
                 case ActionConfiguration x when resultSet != null && isCollection: x.ReturnsCollectionFromEntitySet(result, resultSet); break;

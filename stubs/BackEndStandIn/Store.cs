@@ -30,8 +30,6 @@ public class Store
         lock (Lock) return Rows(set).FirstOrDefault(r => HasKey(r, key));
     }
 
-    public string SetOf(object row) => ServiceModel.Sets.First(s => s.Value == row.GetType()).Key;
-
     /// <summary>Adds a record; a single int key of 0 gets the next free key.</summary>
     public void Add(string set, object row)
     {
