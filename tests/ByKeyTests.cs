@@ -10,11 +10,13 @@ using Xunit;
 /// </summary>
 public class ByKeyTests : IClassFixture<StandInFixture>
 {
+    readonly StandInFixture standIn;
     readonly string Root;
     readonly Container container;
 
     public ByKeyTests(StandInFixture standIn)
     {
+        this.standIn = standIn;
         Root = standIn.Server.Url;
         container = standIn.NewUnit().UnitContainer;
     }
@@ -31,6 +33,22 @@ public class ByKeyTests : IClassFixture<StandInFixture>
         Assert.Equal(Root + "Computers(5)", computer.RequestUri.ToString());
         Assert.Equal(Root + "Workspaces('g')", workspace.RequestUri.ToString());
         Assert.Equal(Root + "ExtraFieldData(ID=1,ExtraFieldID=2)", data.RequestUri.ToString());
+    }
+
+    [Fact]
+    public void CompositeKeyRecordIsReadAndDeletedByItsKeys()
+    {
+        // The Key attribute names ID before ExtraFieldID, not in name order.
+        var unit = standIn.NewUnit();
+        unit.ExtraFieldData.Add(new ExtraFieldData { ID = 5, ExtraFieldID = 9 });
+        unit.CommitChanges();
+
+        Assert.NotNull(standIn.NewUnit().UnitContainer.CreateQuery<ExtraFieldData>("ExtraFieldData").ByKey(5, 9).GetValue());
+        var detached = standIn.NewUnit();
+        detached.ExtraFieldData.Delete(new ExtraFieldData { ID = 5, ExtraFieldID = 9 });
+        detached.CommitChanges();
+
+        Assert.Empty(standIn.NewUnit().ExtraFieldData.GetAll().Where(e => e.ID == 5).ToList());
     }
 
     [Fact]

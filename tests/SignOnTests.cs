@@ -41,8 +41,8 @@ public class SignOnTests : IClassFixture<StandInFixture>
         var url = standIn.Server.Url.Replace("127.0.0.1", "localhost");
         var unit = new UnitOfWorkFactory(url, StandInFixture.User, "wrong").CreateUnitOfWork();
 
-        var query = Task.Run(() => unit.Computers.GetAll().ToList());
+        var refused = Assert.ThrowsAny<DataServiceQueryException>(() => unit.Computers.GetAll().ToList());
 
-        Assert.NotNull(Record.Exception(() => query.Wait(TimeSpan.FromSeconds(30))));
+        Assert.Equal(401, refused.Response.StatusCode);
     }
 }

@@ -2,4 +2,4 @@
 //   dotnet run --project stubs/BackEndStandIn -- --Port=8901 --User=admin --Password=secret
 await using var server = await StandInServer.StartAsync(args);
 Console.WriteLine("Stand-in listening on " + server.Url);
-await Task.Delay(Timeout.Infinite);
+await server.WaitForShutdownAsync();

@@ -51,7 +51,10 @@ public static class ServiceModel
         foreach (var t in Library.GetTypes().Where(t => t.GetCustomAttribute<KeyAttribute>() != null))
         {
             var entity = builder.AddEntityType(t);
-            foreach (var key in KeyProperties(t)) entity.HasKey(key);
+            // The keys in the order of the library's Key attribute, the order in which it writes them.
+            var keys = KeyProperties(t);
+            foreach (var key in keys) entity.HasKey(key);
+            foreach (var p in entity.Properties) p.Order = Array.IndexOf(keys, p.PropertyInfo);
         }
         foreach (var set in Sets) builder.AddEntitySet(set.Key, (EntityTypeConfiguration)builder.GetTypeConfigurationOrNull(set.Value));
 

@@ -55,7 +55,8 @@ public sealed class StandInServer : IAsyncDisposable
             var header = context.Request.Headers.Authorization.ToString();
             bool issued;
             lock (store.Lock) issued = header.StartsWith("LTToken ") && store.Tokens.Contains(header.Substring(8));
-            if (context.Request.Path == "/APIToken" || issued) await next();
+            // $metadata describes the API and holds no records: the client reads it before its first query.
+            if (context.Request.Path == "/APIToken" || context.Request.Path == "/$metadata" || issued) await next();
             else context.Response.StatusCode = StatusCodes.Status401Unauthorized;
         });
         app.UseODataBatching();
@@ -87,6 +88,9 @@ public sealed class StandInServer : IAsyncDisposable
         var bytes = numbers.Skip(1).Select((n, i) => (byte)(n - numbers[i])).ToArray();
         return Encoding.UTF8.GetString(bytes);
     }
+
+    /// <summary>Ends when the host stops (Ctrl+C or SIGTERM).</summary>
+    public Task WaitForShutdownAsync() => app.WaitForShutdownAsync();
 
     public ValueTask DisposeAsync() => app.DisposeAsync();
 }
