@@ -1,4 +1,3 @@
-using EvvaLin.Data.Access;
 using EvvaLin.Data.Access.Default;
 using EvvaLin.Data.Access.Models;
 using Microsoft.OData.Client;
@@ -24,7 +23,7 @@ public class ByKeyTests : IClassFixture<StandInFixture>
     [Fact]
     public void ByKeyAddressesIntStringAndCompositeKeys()
     {
-        var unit = new UnitOfWorkFactory(Root, StandInFixture.User, StandInFixture.Password).CreateUnitOfWork();
+        var unit = standIn.NewUnit();
 
         var computer = ((DataServiceQuery<Computer>)unit.Computers.GetAll()).ByKey(5);
         var workspace = ((DataServiceQuery<Workspace>)unit.Workspaces.GetAll()).ByKey("g");

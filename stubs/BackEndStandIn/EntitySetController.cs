@@ -47,8 +47,9 @@ public class EntitySetController<T> : ODataController where T : class
     {
         if (!ModelState.IsValid || entity == null) return BadRequest(ModelState);
         if (Row is not T row) return NotFound();
+        var keys = ServiceModel.KeyProperties(typeof(T));
         lock (store.Lock)
-            foreach (var p in typeof(T).GetProperties().Where(p => !Store.IsNavigation(p) && !ServiceModel.KeyProperties(typeof(T)).Contains(p)))
+            foreach (var p in typeof(T).GetProperties().Where(p => !Store.IsNavigation(p) && !keys.Contains(p)))
                 p.SetValue(row, p.GetValue(entity));
         return Updated(row);
     }
