@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using EvvaLin.Data.Access.Interfaces;
 using System.Net.Http;
 using System.Text;
+using System.Text.Json;
 
 
 namespace EvvaLin.Data.Access
@@ -17,7 +19,7 @@ namespace EvvaLin.Data.Access
 		#region Private Fields
 
 		private readonly Uri _serverAddress;
-		private static Dictionary<Uri, KeyValuePair<SemaphoreSlim, string>> _serverTokenDictionary = new Dictionary<Uri, KeyValuePair<SemaphoreSlim, string>>();
+		private static ConcurrentDictionary<Uri, KeyValuePair<SemaphoreSlim, string>> _serverTokenDictionary = new ConcurrentDictionary<Uri, KeyValuePair<SemaphoreSlim, string>>();
 		private static object tokenDictionaryLock = new object();
 
 		#endregion Private Fields
@@ -37,7 +39,7 @@ namespace EvvaLin.Data.Access
 				{
 					if(!_serverTokenDictionary.ContainsKey(_serverAddress))
 					{
-						_serverTokenDictionary.Add(_serverAddress, new KeyValuePair<SemaphoreSlim, string>(new SemaphoreSlim(1), null));
+						_serverTokenDictionary.TryAdd(_serverAddress, new KeyValuePair<SemaphoreSlim, string>(new SemaphoreSlim(1), null));
 					}
 				}
 			}
@@ -131,10 +133,11 @@ namespace EvvaLin.Data.Access
 			// We have exclusive access for the logon call
 			using(var client = new HttpClient { BaseAddress = _serverAddress })
 			{
-				HttpContent content = new StringContent(string.Format("{{'Username':'{0}','Password':'{1}'}}", username,
+				HttpContent content = new StringContent(string.Format("{{'Username':'{0}','Password':'{1}'}}", JsonEncodedText.Encode(username),
 					ObfuscatePassword(password)), Encoding.UTF8, "application/json");
 
 				var result = await client.PostAsync("APIToken", content).ConfigureAwait(false);
+				result.EnsureSuccessStatusCode();
 				value = (await result.Content.ReadAsStringAsync().ConfigureAwait(false)).Trim(new[] { '\"' });
 			}
 

@@ -1,6 +1,7 @@
 using EvvaLin.Data.Access;
 using EvvaLin.Data.Access.Models;
 using Microsoft.OData.Client;
+using System.Net;
 using Xunit;
 
 public class SignOnTests : IClassFixture<StandInFixture>
@@ -41,8 +42,9 @@ public class SignOnTests : IClassFixture<StandInFixture>
         var url = standIn.Server.Url.Replace("127.0.0.1", "localhost");
         var unit = new UnitOfWorkFactory(url, StandInFixture.User, "wrong").CreateUnitOfWork();
 
-        var refused = Assert.ThrowsAny<DataServiceQueryException>(() => unit.Computers.GetAll().ToList());
+        // The sign-on's own refusal is raised; its body is not sent on as a token.
+        var refused = Assert.Throws<AggregateException>(() => unit.Computers.GetAll().ToList());
 
-        Assert.Equal(401, refused.Response.StatusCode);
+        Assert.Equal(HttpStatusCode.Unauthorized, Assert.IsType<HttpRequestException>(refused.InnerException).StatusCode);
     }
 }

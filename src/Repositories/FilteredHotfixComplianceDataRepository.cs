@@ -19,7 +19,7 @@ namespace EvvaLin.Data.Access.Repositories
         #region Fields
 
         /// <summary>
-        /// Holds every filter id this instance has received, and is only ever appended to.
+        /// Holds the filter ids this instance has received since its last ClearFilters.
         /// </summary>
         private List<String> guidList = new List<String>();
 
@@ -37,8 +37,9 @@ namespace EvvaLin.Data.Access.Repositories
 
         public async Task ClearFilters()
         {
-            // Clears all ids recorded on this instance, including any cleared by earlier calls.
+            // Clears the ids recorded on this instance since the last call.
             await this._container.FilteredHotfixComplianceData.ClearFiltersForGuids(this.guidList).ExecuteAsync().ConfigureAwait(false);
+            this.guidList.Clear();
         }
 
         public async Task<IQueryable<FilteredHotfixComplianceData>> GetFilteredData(ICollection<PatchingFilterItem> filters, DateTime complianceDateFilter, DateTime deploymentDateFilter)

@@ -19,8 +19,8 @@ namespace EvvaLin.Data.Access.Repositories
         #region Fields
 
         /// <summary>
-        /// Collects each filter id returned by the server for this instance. Ids are never removed,
-        /// so ClearFilters sends every id seen so far, including ones already cleared.
+        /// Collects each filter id returned by the server for this instance until ClearFilters
+        /// sends and forgets them.
         /// </summary>
         private List<String> guidList = new List<String>();
 
@@ -37,11 +37,12 @@ namespace EvvaLin.Data.Access.Repositories
         #region Methods
 
         /// <summary>
-        /// Sends every id collected so far, and does so even when none have been loaded.
+        /// Sends every id collected since the last call, and does so even when none have been loaded.
         /// </summary>
         public async Task ClearFilters()
         {
             await this._container.FilteredPatchDeviceInfosView.ClearFiltersForGuids(this.guidList).ExecuteAsync().ConfigureAwait(false);
+            this.guidList.Clear();
         }
 
         public async Task<IQueryable<FilteredPatchDeviceInfo>> GetFilteredData(ICollection<PatchingFilterItem> filters, DateTime complianceDateFilter, DateTime deploymentDateFilter)

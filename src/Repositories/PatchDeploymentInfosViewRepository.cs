@@ -33,6 +33,7 @@ namespace EvvaLin.Data.Access.Repositories
         public async Task ClearFilters()
         {
             await this._container.PatchDeploymentInfosView.ClearFiltersForGuids(this.guidList).ExecuteAsync().ConfigureAwait(false);
+            this.guidList.Clear();
         }
 
         public async Task<IQueryable<V_PatchDeploymentInfo>> GetFilteredData(ICollection<PatchingFilterItem> filters)

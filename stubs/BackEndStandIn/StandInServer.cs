@@ -65,7 +65,7 @@ public sealed class StandInServer : IAsyncDisposable
         app.MapPost("/APIToken", async (HttpRequest request) =>
         {
             var body = await new StreamReader(request.Body).ReadToEndAsync();
-            string Field(string name) => Regex.Match(body, $@"['""]{name}['""]\s*:\s*['""](?<v>[^'""]*)['""]").Groups["v"].Value;
+            string Field(string name) => Regex.Unescape(Regex.Match(body, $@"['""]{name}['""]\s*:\s*['""](?<v>[^'""]*)['""]").Groups["v"].Value);
             if (Field("Username") != settings["User"] || ReadPassword(Field("Password")) != settings["Password"])
                 return Results.Unauthorized();
             var token = Guid.NewGuid().ToString("N");
