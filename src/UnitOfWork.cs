@@ -1336,7 +1336,7 @@ namespace EvvaLin.Data.Access
             // If TProperty needs a conversion, for example a value-type property read as object,
             // the body is a UnaryExpression instead of a MemberExpression. That case also lands
             // here and throws.
-            if (!(((LambdaExpression)expression).Body is MemberExpression memberExp))
+            if (!(expression.Body is MemberExpression memberExp))
             {
                 throw new ArgumentException(string.Format("Expression '{0}' refers to a method, not a property.", expression.ToString()));
             }
@@ -1367,7 +1367,7 @@ namespace EvvaLin.Data.Access
         /// </summary>
         public void RemoveLink<TParent, TProperty, TChild>(TParent parent, Expression<Func<TParent, TProperty>> expression, TChild child)
         {
-            if (!(((LambdaExpression)expression).Body is MemberExpression memberExp))
+            if (!(expression.Body is MemberExpression memberExp))
             {
                 throw new ArgumentException(string.Format("Expression '{0}' refers to a method, not a property.", expression.ToString()));
             }
@@ -1378,10 +1378,9 @@ namespace EvvaLin.Data.Access
                 throw new ArgumentException(string.Format("Expression '{0}' refers to a field, not a property.", expression.ToString()));
             }
 
-            string entityName = propertyInfo.Name;
             // Both parent and child must already be tracked by the container for DeleteLink to
             // record the link.
-            _container.DeleteLink(parent, entityName, child);
+            _container.DeleteLink(parent, propertyInfo.Name, child);
         }
     }
 }
