@@ -21,8 +21,7 @@ namespace EvvaLin.Data.Access.Repositories
             // A record-specific row wins; only when none exists does the row with ID 0 for the
             // same field serve as the fallback. SingleOrDefault throws if more than one row
             // matches either lookup.
-            var efd = GetByIdAndExtraFieldId(id, extraFieldId) ?? GetAll().SingleOrDefault(efd1 => efd1.ID == 0 && efd1.ExtraFieldID == extraFieldId);
-            return efd;
+            return GetByIdAndExtraFieldId(id, extraFieldId) ?? GetAll().SingleOrDefault(efd => efd.ID == 0 && efd.ExtraFieldID == extraFieldId);
         }
 
         /// <summary>

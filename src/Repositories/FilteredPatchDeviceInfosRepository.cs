@@ -28,8 +28,8 @@ namespace EvvaLin.Data.Access.Repositories
 
         #region Constructors
 
-        public FilteredPatchDeviceInfosRepository(Container _container)
-            : base("FilteredPatchDeviceInfosView", _container)
+        public FilteredPatchDeviceInfosRepository(Container container)
+            : base("FilteredPatchDeviceInfosView", container)
         { }
 
         #endregion Constructors

@@ -7,8 +7,8 @@ namespace EvvaLin.Data.Access.Repositories
 {
 	public class SoftwareRepository : GenericRepository<Software>, ISoftwareRepository
 	{
-		public SoftwareRepository(Container _Container) : 
-            base("Software", _Container)
+		public SoftwareRepository(Container container) : 
+            base("Software", container)
         {
 		}
 
