@@ -57,9 +57,8 @@ namespace EvvaLin.Data.Access
 		public async Task<string> GetToken(string username, string password)
 		{
 			// If we have a token for this back end, return it.
-			string value = null;
 			var item = _serverTokenDictionary[_serverAddress];
-			value = item.Value;
+			string value = item.Value;
 			if(!string.IsNullOrEmpty(value))
 			{				
 				return value;
@@ -108,16 +107,15 @@ namespace EvvaLin.Data.Access
 		#region Private Methods
 		private string ObfuscatePassword(string password)
 		{
-			var asciiArray = Encoding.UTF8.GetBytes(password);
-			var key = string.Empty;
-			var num = DateTime.Now.Second + DateTime.Now.Hour + 1;
+			var passwordBytes = Encoding.UTF8.GetBytes(password);
+			var runningSum = DateTime.Now.Second + DateTime.Now.Hour + 1;
 
-			key = string.Format("{0}", num);
+			var key = string.Format("{0}", runningSum);
 
-			for(var i = 0; i < asciiArray.Length; i++)
+			for(var i = 0; i < passwordBytes.Length; i++)
 			{
-				num += asciiArray[i];
-				key += string.Format(".{0}", num);
+				runningSum += passwordBytes[i];
+				key += string.Format(".{0}", runningSum);
 			}
 
 			return "LOP" + key + "POL";
